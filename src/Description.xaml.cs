@@ -57,7 +57,10 @@ namespace SeriesDescription
 
         public void BackToLastState()
         {
-           
+            Clear();
+
+            if(Series != null)
+                ShowSeriesDescription(Series);
         }
         public void Clear()
         {

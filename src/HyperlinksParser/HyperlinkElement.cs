@@ -18,7 +18,7 @@ namespace SeriesDescription.HyperlinksParser
 
         protected void setHyperlinkCommons(string text)
         {
-            if (!text.StartsWith("http"))
+            if (!text.Contains("://"))
                 text = "http://" + text;
             _hyperlink.NavigateUri = new Uri(text);
 
