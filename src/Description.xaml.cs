@@ -8,7 +8,7 @@ namespace SeriesDescription
     public partial class Series_Description
     {
         public static readonly DependencyProperty SeriesProperty = DependencyProperty.Register(
-             "Series", typeof(ITimeseriesModel), typeof(Series_Description),new FrameworkPropertyMetadata((ITimeseriesModel)null, OnTextChanged)
+             "Series", typeof(ITimeseriesModel), typeof(Series_Description),new FrameworkPropertyMetadata(null, OnSeriesChanged)
 
         );
 
@@ -22,7 +22,7 @@ namespace SeriesDescription
         /// <summary>
         /// Any change clears the panel first; a null series leaves it empty.
         /// </summary>
-        private static void OnTextChanged(DependencyObject source, DependencyPropertyChangedEventArgs e)
+        private static void OnSeriesChanged(DependencyObject source, DependencyPropertyChangedEventArgs e)
         {
             (source as Series_Description).Clear();
 
