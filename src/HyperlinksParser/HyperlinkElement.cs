@@ -11,7 +11,7 @@ namespace SeriesDescription.HyperlinksParser
     public abstract class HyperlinkElement : IParagraphElement
     {
         protected Hyperlink _hyperlink;
-        private BackgroundWorker backgound = new BackgroundWorker();
+        private BackgroundWorker background = new BackgroundWorker();
         private Cursor _oldCursor;
 
         public virtual Inline InlineElement { get{ return _hyperlink; } }
@@ -32,7 +32,7 @@ namespace SeriesDescription.HyperlinksParser
             // twice.
             _hyperlink.MouseLeftButtonDown += new MouseButtonEventHandler(mouseLeftButtonDownClicked);
             // Runs once per element, so the worker has exactly one DoWork handler.
-            backgound.DoWork += new DoWorkEventHandler(backgound_DoWork);
+            background.DoWork += new DoWorkEventHandler(background_DoWork);
         }
         private void mouseLeftButtonDownClicked(object sender, MouseButtonEventArgs e)
         {
@@ -41,7 +41,7 @@ namespace SeriesDescription.HyperlinksParser
         /// <summary>
         /// Runs on a worker thread so the UI does not wait while the browser starts.
         /// </summary>
-        private void backgound_DoWork(object sender, DoWorkEventArgs e)
+        private void background_DoWork(object sender, DoWorkEventArgs e)
         {
             Process.Start(e.Argument.ToString());
         }
@@ -54,7 +54,7 @@ namespace SeriesDescription.HyperlinksParser
             try
             {
                 if (link != null)
-                    backgound.RunWorkerAsync(link.NavigateUri.ToString());
+                    background.RunWorkerAsync(link.NavigateUri.ToString());
             }
             catch (Exception)
             {
