@@ -67,7 +67,7 @@ namespace SeriesDescription
             runStartDate.Text = string.Empty;
             runEndDate.Text = string.Empty;
             runFrequency.Text = string.Empty;
-            sLongLabel.ClearValue();
+            sLongLabel.ClearText();
             
             runSeriesName.Text = string.Empty;
             textBlockLastUpdate.Text = string.Empty;

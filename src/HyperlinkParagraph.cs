@@ -30,7 +30,7 @@ namespace SeriesDescription
                 this.Inlines.Add(element.InlineElement);
             }
         }
-        internal void ClearValue()
+        internal void ClearText()
         {
             Inlines.Clear();
         }
