@@ -20,7 +20,7 @@ namespace SeriesDescription
         { 
             // Last throws on an empty list; ParseHyperlinks always returns at least one token, so
             // AddText never passes an empty one.
-            var lastToken = tokens.Last(x => true);
+            var lastToken = tokens.Last();
             foreach (var token in tokens)
             {
                 // Only the final token is flagged, and only when UseImages is set; the factory
