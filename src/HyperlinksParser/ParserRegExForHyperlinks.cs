@@ -37,15 +37,15 @@ namespace SeriesDescription.HyperlinksParser
             // or when two links are adjacent.
             var tokenized = replacedStr.Split(tokenDelimiter, StringSplitOptions.RemoveEmptyEntries);
 
-            var indx = 0;
+            var matchIndex = 0;
             for (int i = 0; i < tokenized.Count(); i++)
             {
                 // Source text that itself contains exactly "||||||" between links would also be
                 // taken as a link slot.
                 if (tokenized[i] == "||||||")
                 {
-                    tokens.Add(new HyperlinkToken(matchCollection[indx].Value));
-                    indx++;
+                    tokens.Add(new HyperlinkToken(matchCollection[matchIndex].Value));
+                    matchIndex++;
                 }
                 else
                 {
