@@ -15,7 +15,7 @@ namespace SeriesDescription.HyperlinksParser
         public List<IParsedToken> ParseHyperlinks(string text)
         {
             // Leading and trailing line breaks are removed so they do not show as blank lines.
-            text = text.TrimEnd('\r', '\n').TrimStart('\r', '\n');
+            text = text.Trim('\r', '\n');
 
             var tokens = new List<IParsedToken>();
 
