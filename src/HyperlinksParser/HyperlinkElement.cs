@@ -18,7 +18,8 @@ namespace SeriesDescription.HyperlinksParser
 
         protected void setHyperlinkCommons(string text)
         {
-            if (!text.Contains("://"))
+            var schemeEnd = text.IndexOf("://");
+            if (schemeEnd < 0 || !Uri.CheckSchemeName(text.Substring(0, schemeEnd)))
                 text = "http://" + text;
             _hyperlink.NavigateUri = new Uri(text);
 
